@@ -377,31 +377,31 @@ namespace visual_cube
             cube[0, 3] = ust8;
             cube[0, 0] = ust7;
 
-            string ar6 = cube[4, 2];
-            string ar5 = cube[4, 1];
-            string ar4 = cube[4, 0];
-            string lf6 = cube[3, 2];
-            string lf5 = cube[3, 1];
-            string lf4 = cube[3, 0];
-            string front6 = cube[2, 2];
-            string front5 = cube[2, 1];
-            string front4 = cube[2, 0];
-            string right6 = cube[1, 2];
-            string right5 = cube[1, 1];
-            string right4 = cube[1, 0];
+            string ar3 = cube[4, 2];
+            string ar2 = cube[4, 1];
+            string ar1 = cube[4, 0];
+            string right3 = cube[3, 2];
+            string right2 = cube[3, 1];
+            string right1 = cube[3, 0];
+            string front3 = cube[2, 2];
+            string front2 = cube[2, 1];
+            string front1 = cube[2, 0];
+            string left3 = cube[1, 2];
+            string left2 = cube[1, 1];
+            string left1 = cube[1, 0];
 
-            cube[4, 2] = right6;
-            cube[4, 1] = right5;
-            cube[4, 0] = right4;
-            cube[3, 2] = ar6;
-            cube[3, 1] = ar5;
-            cube[3, 0] = ar4;
-            cube[2, 2] = lf6;
-            cube[2, 1] = lf5;
-            cube[2, 0] = lf4;
-            cube[1, 2] = front6;
-            cube[1, 1] = front5;
-            cube[1, 0] = front4;
+            cube[4, 2] = left3;
+            cube[4, 1] = left2;
+            cube[4, 0] = left1;
+            cube[3, 2] = ar3;
+            cube[3, 1] = ar2;
+            cube[3, 0] = ar1;
+            cube[2, 2] = right3;
+            cube[2, 1] = right2;
+            cube[2, 0] = right1;
+            cube[1, 2] = front3;
+            cube[1, 1] = front2;
+            cube[1, 0] = front1;
             updateCube();
         }
         /// <summary>
@@ -428,31 +428,31 @@ namespace visual_cube
             cube[0, 3] = ust2;
             cube[0, 0] = ust3;
 
-            string ar6 = cube[4, 2];
-            string ar5 = cube[4, 1];
-            string ar4 = cube[4, 0];
-            string lf6 = cube[3, 2];
-            string lf5 = cube[3, 1];
-            string lf4 = cube[3, 0];
-            string front6 = cube[2, 2];
-            string front5 = cube[2, 1];
-            string front4 = cube[2, 0];
-            string right6 = cube[1, 2];
-            string right5 = cube[1, 1];
-            string right4 = cube[1, 0];
+            string ar3 = cube[4, 2];
+            string ar2 = cube[4, 1];
+            string ar1 = cube[4, 0];
+            string right3 = cube[3, 2];
+            string right2 = cube[3, 1];
+            string right1 = cube[3, 0];
+            string front3 = cube[2, 2];
+            string front2 = cube[2, 1];
+            string front1 = cube[2, 0];
+            string left3 = cube[1, 2];
+            string left2 = cube[1, 1];
+            string left1 = cube[1, 0];
 
-            cube[4, 2] = lf6;
-            cube[4, 1] = lf5;
-            cube[4, 0] = lf4;
-            cube[3, 2] = front6;
-            cube[3, 1] = front5;
-            cube[3, 0] = front4;
-            cube[2, 2] = right6;
-            cube[2, 1] = right5;
-            cube[2, 0] = right4;
-            cube[1, 2] = ar6;
-            cube[1, 1] = ar5;
-            cube[1, 0] = ar4;
+            cube[4, 2] = right3;
+            cube[4, 1] = right2;
+            cube[4, 0] = right1;
+            cube[3, 2] = front3;
+            cube[3, 1] = front2;
+            cube[3, 0] = front1;
+            cube[2, 2] = left3;
+            cube[2, 1] = left2;
+            cube[2, 0] = left1;
+            cube[1, 2] = ar3;
+            cube[1, 1] = ar2;
+            cube[1, 0] = ar1;
             updateCube();
         }
         private void UMove_Click(object sender, EventArgs e)
@@ -491,31 +491,31 @@ namespace visual_cube
             cube[5, 3] = alt8;
             cube[5, 0] = alt7;
 
-            string ar7 = cube[2, 6];
-            string ar8 = cube[2, 7];
-            string ar9 = cube[2, 8];
-            string lf7 = cube[3, 6];
-            string lf8 = cube[3, 7];
-            string lf9 = cube[3, 8];
-            string front7 = cube[4, 6];
-            string front8 = cube[4, 7];
-            string front9 = cube[4, 8];
-            string right7 = cube[1, 6];
-            string right8 = cube[1, 7];
-            string right9 = cube[1, 8];
+            string front7 = cube[2, 6];
+            string front8 = cube[2, 7];
+            string front9 = cube[2, 8];
+            string right7 = cube[3, 6];
+            string right8 = cube[3, 7];
+            string right9 = cube[3, 8];
+            string back7 = cube[4, 6];
+            string back8 = cube[4, 7];
+            string back9 = cube[4, 8];
+            string left7 = cube[1, 6];
+            string left8 = cube[1, 7];
+            string left9 = cube[1, 8];
 
-            cube[2, 6] = right7;
-            cube[2, 7] = right8;
-            cube[2, 8] = right9;
-            cube[3, 6] = ar7;
-            cube[3, 7] = ar8;
-            cube[3, 8] = ar9;
-            cube[4, 6] = lf7;
-            cube[4, 7] = lf8;
-            cube[4, 8] = lf9;
-            cube[1, 6] = front7;
-            cube[1, 7] = front8;
-            cube[1, 8] = front9;
+            cube[2, 6] = left7;
+            cube[2, 7] = left8;
+            cube[2, 8] = left9;
+            cube[3, 6] = front7;
+            cube[3, 7] = front8;
+            cube[3, 8] = front9;
+            cube[4, 6] = right7;
+            cube[4, 7] = right8;
+            cube[4, 8] = right9;
+            cube[1, 6] = back7;
+            cube[1, 7] = back8;
+            cube[1, 8] = back9;
             updateCube();
         }
 
@@ -542,31 +542,31 @@ namespace visual_cube
             cube[5, 3] = alt2;
             cube[5, 0] = alt3;
 
-            string ar7 = cube[2, 6];
-            string ar8 = cube[2, 7];
-            string ar9 = cube[2, 8];
-            string lf7 = cube[3, 6];
-            string lf8 = cube[3, 7];
-            string lf9 = cube[3, 8];
-            string front7 = cube[4, 6];
-            string front8 = cube[4, 7];
-            string front9 = cube[4, 8];
-            string right7 = cube[1, 6];
-            string right8 = cube[1, 7];
-            string right9 = cube[1, 8];
+            string front7 = cube[2, 6];
+            string front8 = cube[2, 7];
+            string front9 = cube[2, 8];
+            string right7 = cube[3, 6];
+            string right8 = cube[3, 7];
+            string right9 = cube[3, 8];
+            string back7 = cube[4, 6];
+            string back8 = cube[4, 7];
+            string back9 = cube[4, 8];
+            string left7 = cube[1, 6];
+            string left8 = cube[1, 7];
+            string left9 = cube[1, 8];
 
-            cube[2, 6] = lf7;
-            cube[2, 7] = lf8;
-            cube[2, 8] = lf9;
-            cube[3, 6] = front7;
-            cube[3, 7] = front8;
-            cube[3, 8] = front9;
-            cube[4, 6] = right7;
-            cube[4, 7] = right8;
-            cube[4, 8] = right9;
-            cube[1, 6] = ar7;
-            cube[1, 7] = ar8;
-            cube[1, 8] = ar9;
+            cube[2, 6] = right7;
+            cube[2, 7] = right8;
+            cube[2, 8] = right9;
+            cube[3, 6] = back7;
+            cube[3, 7] = back8;
+            cube[3, 8] = back9;
+            cube[4, 6] = left7;
+            cube[4, 7] = left8;
+            cube[4, 8] = left9;
+            cube[1, 6] = front7;
+            cube[1, 7] = front8;
+            cube[1, 8] = front9;
             updateCube();
         }
         private void Dmove_Click(object sender, EventArgs e)
@@ -1500,45 +1500,44 @@ namespace visual_cube
             cube[1, 2] = alt9;
             #endregion
             #region F Color Changing
-            // Front turns as in F. The locals reuse sag/sol names with a _2 suffix only to avoid
-            // clashing with the ones above.
-            string sag1_2 = cube[2, 0];
-            string sag2_2 = cube[2, 1];
-            string sag3_2 = cube[2, 2];
-            string sag4_2 = cube[2, 5];
-            string sag5_2 = cube[2, 8];
-            string sag6_2 = cube[2, 7];
-            string sag7_2 = cube[2, 6];
-            string sag8_2 = cube[2, 3];
+            // Front turns as in F.
+            string on1 = cube[2, 0];
+            string on2 = cube[2, 1];
+            string on3 = cube[2, 2];
+            string on6 = cube[2, 5];
+            string on9 = cube[2, 8];
+            string on8 = cube[2, 7];
+            string on7 = cube[2, 6];
+            string on4 = cube[2, 3];
 
-            cube[2, 1] = sag8_2;
-            cube[2, 2] = sag1_2;
-            cube[2, 5] = sag2_2;
-            cube[2, 8] = sag3_2;
-            cube[2, 7] = sag4_2;
-            cube[2, 6] = sag5_2;
-            cube[2, 3] = sag6_2;
-            cube[2, 0] = sag7_2;
+            cube[2, 1] = on4;
+            cube[2, 2] = on1;
+            cube[2, 5] = on2;
+            cube[2, 8] = on3;
+            cube[2, 7] = on6;
+            cube[2, 6] = on9;
+            cube[2, 3] = on8;
+            cube[2, 0] = on7;
             #endregion
             #region B Color Changing
             // Back turns the other way, as in BP, because it is viewed from the opposite side.
-            string sol1_2 = cube[4, 0];
-            string sol2_2 = cube[4, 1];
-            string sol3_2 = cube[4, 2];
-            string sol4_2 = cube[4, 5];
-            string sol5_2 = cube[4, 8];
-            string sol6_2 = cube[4, 7];
-            string sol7_2 = cube[4, 6];
-            string sol8_2 = cube[4, 3];
+            string ar1 = cube[4, 0];
+            string ar2 = cube[4, 1];
+            string ar3 = cube[4, 2];
+            string ar6 = cube[4, 5];
+            string ar9 = cube[4, 8];
+            string ar8 = cube[4, 7];
+            string ar7 = cube[4, 6];
+            string ar4 = cube[4, 3];
 
-            cube[4, 1] = sol4_2;
-            cube[4, 2] = sol5_2;
-            cube[4, 5] = sol6_2;
-            cube[4, 8] = sol7_2;
-            cube[4, 7] = sol8_2;
-            cube[4, 6] = sol1_2;
-            cube[4, 3] = sol2_2;
-            cube[4, 0] = sol3_2;
+            cube[4, 1] = ar6;
+            cube[4, 2] = ar9;
+            cube[4, 5] = ar8;
+            cube[4, 8] = ar7;
+            cube[4, 7] = ar4;
+            cube[4, 6] = ar1;
+            cube[4, 3] = ar2;
+            cube[4, 0] = ar3;
             #endregion
             updateCube();
         }
