@@ -108,32 +108,32 @@ namespace visual_cube
                     // Top-left corner of each face in the unfolded cross. Faces sit 60 px apart:
                     // three stickers of 20 px each. Left, front, right and back form the middle
                     // row, with up above front and down below it.
-                    int dikortgenXbase = 0;
+                    int dikdortgenXBase = 0;
                     int dikdortgenYBase = 0;
                     switch (i)
                     {
                         case 0:
-                            dikortgenXbase = 80;
+                            dikdortgenXBase = 80;
                             dikdortgenYBase = 20;
                             break;
                         case 1:
-                            dikortgenXbase = 20;
+                            dikdortgenXBase = 20;
                             dikdortgenYBase = 80;
                             break;
                         case 2:
-                            dikortgenXbase = 80;
+                            dikdortgenXBase = 80;
                             dikdortgenYBase = 80;
                             break;
                         case 3:
-                            dikortgenXbase = 140;
+                            dikdortgenXBase = 140;
                             dikdortgenYBase = 80;
                             break;
                         case 4:
-                            dikortgenXbase = 200;
+                            dikdortgenXBase = 200;
                             dikdortgenYBase = 80;
                             break;
                         case 5:
-                            dikortgenXbase = 80;
+                            dikdortgenXBase = 80;
                             dikdortgenYBase = 140;
                             break;
                     }
@@ -146,39 +146,39 @@ namespace visual_cube
                     switch (j)
                     {
                         case 0:
-                            dikdortgenX = dikortgenXbase;
+                            dikdortgenX = dikdortgenXBase;
                             dikdortgenY = dikdortgenYBase;
                             break;
                         case 1:
-                            dikdortgenX = dikortgenXbase + 20;
+                            dikdortgenX = dikdortgenXBase + 20;
                             dikdortgenY = dikdortgenYBase;
                             break;
                         case 2:
-                            dikdortgenX = dikortgenXbase + 40;
+                            dikdortgenX = dikdortgenXBase + 40;
                             dikdortgenY = dikdortgenYBase;
                             break;
                         case 3:
-                            dikdortgenX = dikortgenXbase;
+                            dikdortgenX = dikdortgenXBase;
                             dikdortgenY = dikdortgenYBase + 20;
                             break;
                         case 4:
-                            dikdortgenX = dikortgenXbase + 20;
+                            dikdortgenX = dikdortgenXBase + 20;
                             dikdortgenY = dikdortgenYBase + 20;
                             break;
                         case 5:
-                            dikdortgenX = dikortgenXbase + 40;
+                            dikdortgenX = dikdortgenXBase + 40;
                             dikdortgenY = dikdortgenYBase + 20;
                             break;
                         case 6:
-                            dikdortgenX = dikortgenXbase;
+                            dikdortgenX = dikdortgenXBase;
                             dikdortgenY = dikdortgenYBase + 40;
                             break;
                         case 7:
-                            dikdortgenX = dikortgenXbase + 20;
+                            dikdortgenX = dikdortgenXBase + 20;
                             dikdortgenY = dikdortgenYBase + 40;
                             break;
                         case 8:
-                            dikdortgenX = dikortgenXbase + 40;
+                            dikdortgenX = dikdortgenXBase + 40;
                             dikdortgenY = dikdortgenYBase + 40;
                             break;
                     }
