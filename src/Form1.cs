@@ -941,8 +941,7 @@ namespace visual_cube
             Random r = new Random();
             for (int i = 0; i < 200; i++)
             {
-                int rasgele = r.Next(1, 13);
-                switch (rasgele)
+                switch (r.Next(1, 13))
                 {
                     case 1:
                         R();
@@ -1770,8 +1769,7 @@ namespace visual_cube
                 // Letters are case-sensitive. Face and slice moves are upper case and rotations
                 // are lower case, so "r" or "X" falls through to the default branch and is
                 // ignored.
-                var d = c.ToString();
-                switch (d)
+                switch (c.ToString())
                 {
                     case "R":
                         sonHamle = "R";
